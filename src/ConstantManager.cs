@@ -178,7 +178,12 @@ namespace DataModels
 
         public DataBaseDB(string configuration) : base(configuration) { }
 
-        public DataBaseDB(LinqToDbConnectionOptions options) : base(options) { }
+        public DataBaseDB(DataOptions options) : base(options) { }
+
+        public ITable<T> GetTable<T>() where T : class
+        {
+            return DataExtensions.GetTable<T>(this);
+        }
 
         public ITable<Aaaaaa> Aaaaaas
         {
