@@ -644,9 +644,9 @@ CREATE TABLE "xml_MotionParam" (
     "S_mode" integer,
     "S_para" double precision,
     "Dist" double precision,
-    "Posi_mode" integer,
-    "cardNo" integer,
-    "axisNo" integer,
+    "Posi_mode" integer NOT NULL,
+    "cardNo" integer NOT NULL,
+    "axisNo" integer NOT NULL,
     "Scale" double precision NOT NULL,
     "IsDone" boolean NOT NULL
 );

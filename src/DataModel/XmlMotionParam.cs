@@ -14,9 +14,9 @@ namespace DataModels
 		[            Column("S_mode")] public int?   SMode { get; set; } // int
 		[            Column("S_para")] public double?   SPara { get; set; } // float
 		[            Column     ] public double?   Dist     { get; set; } // float
-		[            Column("Posi_mode")] public int PosiMode { get; set; } // int
-		[            Column("cardNo")] public int CardNo { get; set; } // int
-		[            Column("axisNo")] public int AxisNo { get; set; } // int
+		[  NotNull,  Column("Posi_mode")] public int PosiMode { get; set; } // int
+		[  NotNull,  Column("cardNo")] public int CardNo { get; set; } // int
+		[  NotNull,  Column("axisNo")] public int AxisNo { get; set; } // int
 		[  NotNull,  Column     ] public double Scale { get; set; } // float
 		[  NotNull,  Column     ] public bool IsDone { get; set; } // bit
 	}

@@ -102,6 +102,8 @@ namespace ZY_DAL.Tests
                     Assert.Equal("23505", Assert.Throws<PostgresException>(() => db.Insert(new SysProduct { ID = 103 })).SqlState);
                     Assert.Equal("23502", Assert.Throws<PostgresException>(() => db.Insert(new SysEnableSS { ID = 103, Code = null })).SqlState);
                     Assert.Equal("23502", Assert.Throws<PostgresException>(() => db.Insert(new TechnologyRoute { ID = 103, Name = null })).SqlState);
+                    Assert.Equal("23502", Assert.Throws<PostgresException>(() => db.XmlMotionParams
+                        .Value(p => p.ID, 103).Value(p => p.Scale, 1.0).Value(p => p.IsDone, true).Insert()).SqlState);
                 }
                 finally { db.SysProducts.Delete(p => p.ID == 103); }
             }
